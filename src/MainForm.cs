@@ -133,6 +133,7 @@ namespace LM49560
         /// </summary>
         private void InitializeGrid()
         {
+            RegisterGrid.Rows.Clear();
             for (int RegIndex = 0; RegIndex < TotalRegisters; RegIndex++)
             {
                 RegisterGrid.Rows.Add();
@@ -219,6 +220,8 @@ namespace LM49560
             rdAttackTime_00.Checked = true;
             rdReleaseTime_00.Checked = true;
             rd_PowerLimitDisabled.Checked = true;
+            txtPower.BackColor = Color.Gray;
+            BoostOffGain();
         }
         private void btnDefault_Click(object sender, System.EventArgs e)
         {
@@ -278,7 +281,7 @@ namespace LM49560
 
         private void UpdateStatus(byte Status)
         {
-            if (Status == 0) StatusLabel2.Text = "ALL ACK"; else StatusLabel2.Text = "NAK";
+            if (Status == usb.ERROR_OK) StatusLabel2.Text = "ALL ACK"; else StatusLabel2.Text = "NAK";
         }
 
         private void ToolStripWrite_Click(object sender, System.EventArgs e)
