@@ -10,6 +10,9 @@ namespace LM49560
     public class MainFormTests
     {
         static readonly I2C Chip = new I2C(0x6F);
+        static readonly string[] Gains = { "rd_0dB", "rd_6dB", "rd_12dB", "rd_18dB" };
+        static readonly string[] Attacks = { "rdAttackTime_00", "rdAttackTime_01", "rdAttackTime_10", "rdAttackTime_11" };
+        static readonly string[] Releases = { "rdReleaseTime_00", "rdReleaseTime_01", "rdReleaseTime_10", "rdReleaseTime_11" };
 
         static MainForm Open()
         {
@@ -51,8 +54,8 @@ namespace LM49560
                     Assert.Equal("00000000", grid[2, r].Value);
                     Assert.Equal(0, Chip.Read(r));
                 }
-                Assert.Equal(new[] { "0.833", "1.176", "1.538", "2.222" }, Texts(form, "rdAttackTime_00", "rdAttackTime_01", "rdAttackTime_10", "rdAttackTime_11"));
-                Assert.Equal(new[] { "0.500", "0.377", "0.211", "0.169" }, Texts(form, "rdReleaseTime_00", "rdReleaseTime_01", "rdReleaseTime_10", "rdReleaseTime_11"));
+                Assert.Equal(new[] { "0.833", "1.176", "1.538", "2.222" }, Texts(form, Attacks));
+                Assert.Equal(new[] { "0.500", "0.377", "0.211", "0.169" }, Texts(form, Releases));
             }
         }
 
@@ -117,9 +120,9 @@ namespace LM49560
             using (var form = Open())
             {
                 form.rd_BoostOn.PerformClick();
-                Assert.Equal(new[] { "21 dB", "24 dB", "27 dB", "30 dB" }, Texts(form, "rd_0dB", "rd_6dB", "rd_12dB", "rd_18dB"));
+                Assert.Equal(new[] { "21 dB", "24 dB", "27 dB", "30 dB" }, Texts(form, Gains));
                 form.rd_BoostOff.PerformClick();
-                Assert.Equal(new[] { "0 dB", "6 dB", "12 dB", "18 dB" }, Texts(form, "rd_0dB", "rd_6dB", "rd_12dB", "rd_18dB"));
+                Assert.Equal(new[] { "0 dB", "6 dB", "12 dB", "18 dB" }, Texts(form, Gains));
             }
         }
 
@@ -130,8 +133,8 @@ namespace LM49560
             {
                 form.txt_Cset.Text = "0.2";
                 Raise(form.txt_Cset, "OnKeyPress", new KeyPressEventArgs('\r'));
-                Assert.Equal(new[] { "1.667", "2.353", "3.077", "4.444" }, Texts(form, "rdAttackTime_00", "rdAttackTime_01", "rdAttackTime_10", "rdAttackTime_11"));
-                Assert.Equal(new[] { "1.000", "0.755", "0.421", "0.339" }, Texts(form, "rdReleaseTime_00", "rdReleaseTime_01", "rdReleaseTime_10", "rdReleaseTime_11"));
+                Assert.Equal(new[] { "1.667", "2.353", "3.077", "4.444" }, Texts(form, Attacks));
+                Assert.Equal(new[] { "1.000", "0.755", "0.421", "0.339" }, Texts(form, Releases));
             }
         }
 
@@ -149,7 +152,7 @@ namespace LM49560
                 Assert.Equal(4, Find<DataGridView>(form, "RegisterGrid").Rows.Count);
                 Assert.Equal(Color.Gray, form.txtPower.BackColor);
                 Assert.True(form.rd_BoostOff.Checked && form.rd_0dB.Checked && form.rd_PowerLimitDisabled.Checked);
-                Assert.Equal(new[] { "0 dB", "6 dB", "12 dB", "18 dB" }, Texts(form, "rd_0dB", "rd_6dB", "rd_12dB", "rd_18dB"));
+                Assert.Equal(new[] { "0 dB", "6 dB", "12 dB", "18 dB" }, Texts(form, Gains));
             }
         }
 
