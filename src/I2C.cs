@@ -36,8 +36,15 @@ namespace LM49560
             return b;
         }
         /// <summary>
-        /// The adapter status of the read is kept in rc and not returned, so a failed read cannot
-        /// be told apart from a register that holds 0.
+        /// Adapter status of the last Read, so a failed read can be told apart from a register
+        /// that holds 0.
+        /// </summary>
+        public byte Status
+        {
+            get { return this.rc; }
+        }
+        /// <summary>
+        /// Returns the register data; the adapter status of the read is kept in Status.
         /// </summary>
         public byte Read(byte Register)
         {

@@ -153,6 +153,7 @@ namespace LM49560
             }
             catch (Exception)
             {
+                Status = usb.ERROR_USBIO;
             }
             // Detection returning 0 or 1 is shown as connected; any other value is shown as an I/O
             // error.
@@ -341,6 +342,7 @@ namespace LM49560
             string sData;
             Register = Convert.ToByte(RegisterGrid[0, RegisterGrid.CurrentRow.Index].Value.ToString(), 16);
             Data =  I2C.Read(Register);
+            UpdateStatus(I2C.Status);
             RegisterGrid[1, RegisterGrid.CurrentRow.Index].Value = String.Format("{0:X}", Data);
             sData = Convert.ToString(RegisterGrid[1, RegisterGrid.CurrentRow.Index].Value);
             RegisterGrid[2, RegisterGrid.CurrentRow.Index].Value = Conversions.HexToBinary(sData);
@@ -372,6 +374,7 @@ namespace LM49560
             {
                 Register = Convert.ToByte(RegisterGrid[0, RegIndex].Value.ToString(), 16);
                 Data = I2C.Read(Register);
+                UpdateStatus(I2C.Status);
                 RegisterGrid[1, RegIndex].Value = String.Format("{0:X}", Data);
                 sData = Convert.ToString(RegisterGrid[1, RegIndex].Value);
                 RegisterGrid[2, RegIndex].Value = Conversions.HexToBinary(sData);
@@ -710,8 +713,10 @@ namespace LM49560
         #region Help Menu
         private void AboutToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            Form form = new AboutBox();
-            form.ShowDialog(this);
+            using (Form form = new AboutBox())
+            {
+                form.ShowDialog(this);
+            }
         }
         #endregion
 

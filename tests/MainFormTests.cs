@@ -153,6 +153,8 @@ namespace LM49560
                 Assert.Equal(Color.Gray, form.txtPower.BackColor);
                 Assert.True(form.rd_BoostOff.Checked && form.rd_0dB.Checked && form.rd_PowerLimitDisabled.Checked);
                 Assert.Equal(new[] { "0 dB", "6 dB", "12 dB", "18 dB" }, Texts(form, Gains));
+                form.btnPower.PerformClick();
+                Assert.Equal(1, Chip.Read(0));
             }
         }
 
