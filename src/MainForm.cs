@@ -52,7 +52,7 @@ namespace LM49560
         internal System.Windows.Forms.RadioButton rdReleaseTime_00;
         internal System.Windows.Forms.Label Label7;
         internal System.Windows.Forms.GroupBox groupBox22;
-        internal System.Windows.Forms.RadioButton rd_8Vpp;
+        internal System.Windows.Forms.RadioButton rd_28Vpp;
         internal System.Windows.Forms.RadioButton rd_25Vpp;
         internal System.Windows.Forms.RadioButton rd_22Vpp;
         internal System.Windows.Forms.RadioButton rd_20Vpp;
@@ -74,7 +74,7 @@ namespace LM49560
         private System.Windows.Forms.DataGridView RegisterGrid;
         private System.Windows.Forms.DataGridViewTextBoxColumn RegisterColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn DataColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn DurationColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn BinaryColumn;
         internal System.Windows.Forms.GroupBox groupBox2;
         internal System.Windows.Forms.RadioButton rd_Input2;
         internal System.Windows.Forms.RadioButton rd_Input1;
@@ -776,7 +776,7 @@ namespace LM49560
         this.rdReleaseTime_00 = new System.Windows.Forms.RadioButton();
         this.Label7 = new System.Windows.Forms.Label();
         this.groupBox22 = new System.Windows.Forms.GroupBox();
-        this.rd_8Vpp = new System.Windows.Forms.RadioButton();
+        this.rd_28Vpp = new System.Windows.Forms.RadioButton();
         this.rd_25Vpp = new System.Windows.Forms.RadioButton();
         this.rd_22Vpp = new System.Windows.Forms.RadioButton();
         this.rd_20Vpp = new System.Windows.Forms.RadioButton();
@@ -798,7 +798,7 @@ namespace LM49560
         this.RegisterGrid = new System.Windows.Forms.DataGridView();
         this.RegisterColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.DataColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.DurationColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.BinaryColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.StatusStrip1.SuspendLayout();
         this.MenuStrip1.SuspendLayout();
         this.contextMenuStrip1.SuspendLayout();
@@ -1249,7 +1249,7 @@ namespace LM49560
         // 
         // groupBox22
         // 
-        this.groupBox22.Controls.Add(this.rd_8Vpp);
+        this.groupBox22.Controls.Add(this.rd_28Vpp);
         this.groupBox22.Controls.Add(this.rd_25Vpp);
         this.groupBox22.Controls.Add(this.rd_22Vpp);
         this.groupBox22.Controls.Add(this.rd_20Vpp);
@@ -1263,17 +1263,17 @@ namespace LM49560
         this.groupBox22.TabStop = false;
         this.groupBox22.Text = "VOLTAGE LIMT LEVEL";
         // 
-        // rd_8Vpp
+        // rd_28Vpp
         // 
-        this.rd_8Vpp.AutoSize = true;
-        this.rd_8Vpp.Location = new System.Drawing.Point(331, 45);
-        this.rd_8Vpp.Name = "rd_8Vpp";
-        this.rd_8Vpp.Size = new System.Drawing.Size(59, 17);
-        this.rd_8Vpp.TabIndex = 9;
-        this.rd_8Vpp.Text = "28 Vpp";
-        this.rd_8Vpp.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-        this.rd_8Vpp.UseVisualStyleBackColor = true;
-        this.rd_8Vpp.Click += new System.EventHandler(this.rd_28Vpp_Click);
+        this.rd_28Vpp.AutoSize = true;
+        this.rd_28Vpp.Location = new System.Drawing.Point(331, 45);
+        this.rd_28Vpp.Name = "rd_28Vpp";
+        this.rd_28Vpp.Size = new System.Drawing.Size(59, 17);
+        this.rd_28Vpp.TabIndex = 9;
+        this.rd_28Vpp.Text = "28 Vpp";
+        this.rd_28Vpp.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+        this.rd_28Vpp.UseVisualStyleBackColor = true;
+        this.rd_28Vpp.Click += new System.EventHandler(this.rd_28Vpp_Click);
         // 
         // rd_25Vpp
         // 
@@ -1507,7 +1507,7 @@ namespace LM49560
         this.RegisterGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.RegisterColumn,
             this.DataColumn,
-            this.DurationColumn});
+            this.BinaryColumn});
         this.RegisterGrid.ContextMenuStrip = this.contextMenuStrip1;
         this.RegisterGrid.Location = new System.Drawing.Point(9, 6);
         this.RegisterGrid.Name = "RegisterGrid";
@@ -1527,11 +1527,11 @@ namespace LM49560
         this.DataColumn.MaxInputLength = 2;
         this.DataColumn.Name = "DataColumn";
         // 
-        // DurationColumn
+        // BinaryColumn
         // 
-        this.DurationColumn.HeaderText = "Data (Binary)";
-        this.DurationColumn.MaxInputLength = 8;
-        this.DurationColumn.Name = "DurationColumn";
+        this.BinaryColumn.HeaderText = "Data (Binary)";
+        this.BinaryColumn.MaxInputLength = 8;
+        this.BinaryColumn.Name = "BinaryColumn";
         // 
         // MainForm
         // 
