@@ -157,7 +157,7 @@ namespace LM49560
             }
             // Detection returning 0 or 1 is shown as connected; any other value is shown as an I/O
             // error.
-            if ((Status == 0) || (Status == 1))
+            if ((Status == usb.ERROR_NA) || (Status == usb.ERROR_OK))
             {
                 StatusLabel1.Text = "USB Connected";
             }

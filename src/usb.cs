@@ -94,19 +94,19 @@ namespace LM49560
         {
             switch (status)
             {
-                case 0x00:
+                case ERROR_NA:
                     return "USB Connected";
-                case 0x01:
+                case ERROR_OK:
                     return "All ACK";
-                case 0x84:
+                case ERROR_USBIO:
                     return "Error";
-                case 0x87:
+                case ERROR_NOACK2:
                     return "I2C ACK2 missing";
-                case 0x85:
+                case ERROR_NOACK0:
                     return "I2C ACK0 missing:Aborted";
-                case 0x86:
+                case ERROR_NOACK1:
                     return "I2C ACK1 missing:Aborted";
-                case 0x88:
+                case ERROR_NOACK:
                     return "SPI error";
 
             }
