@@ -249,10 +249,7 @@ namespace LM49560
         /// </summary>
         public static string ByteToBinary( byte ByteValue)
         {
-            string hexnum;
-
-            hexnum = string.Format("{0:X}", ByteValue);
-            return  HexToBinary(hexnum);
+            return  HexToBinary(string.Format("{0:X}", ByteValue));
         }
     }
 }

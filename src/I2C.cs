@@ -23,8 +23,7 @@ namespace LM49560
         /// </summary>
         public byte Write(byte Register, byte Data)
         {
-            byte b = usb.DllWriteToDevice(0x2F8, Register, Data, 0, this.ChipID);
-            return b;
+            return usb.DllWriteToDevice(0x2F8, Register, Data, 0, this.ChipID);
         }
         /// <summary>
         /// Single-byte write with no register: ChipID goes in the register argument and 0xFF in the
@@ -32,8 +31,7 @@ namespace LM49560
         /// </summary>
         public byte Write(byte Data)
         {
-            byte b = usb.DllWriteToDevice(0x2F8, this.ChipID  , Data, 0, 0xFF);
-            return b;
+            return usb.DllWriteToDevice(0x2F8, this.ChipID  , Data, 0, 0xFF);
         }
         /// <summary>
         /// Adapter status of the last Read, so a failed read can be told apart from a register

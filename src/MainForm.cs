@@ -322,13 +322,12 @@ namespace LM49560
         private void Write()
         {
             byte Data;
-            byte Status;
             // Only a null cell is skipped; any other text goes to Convert.ToByte as hex.
             if (RegisterGrid[1, RegisterGrid.CurrentRow.Index].Value != null)
             {
                 Register = Convert.ToByte(RegisterGrid[0, RegisterGrid.CurrentRow.Index].Value.ToString(), 16);
                 Data = Convert.ToByte(RegisterGrid[1, RegisterGrid.CurrentRow.Index].Value.ToString(), 16);
-                Status = I2C.Write(Register, Data);
+                I2C.Write(Register, Data);
             }
         }
 
@@ -354,12 +353,11 @@ namespace LM49560
         private void WriteAll()
         {
             byte Data;
-            byte Status;
             for (int RegIndex = 0; RegIndex < TotalRegisters; RegIndex++)
             {
                 Register = Convert.ToByte(RegisterGrid[0, RegIndex].Value.ToString(), 16);
                 Data = Convert.ToByte(RegisterGrid[1, RegIndex].Value.ToString(), 16);
-                Status = I2C.Write(Register, Data);
+                I2C.Write(Register, Data);
             }
         }
 
@@ -511,13 +509,13 @@ namespace LM49560
             }
             
               
-                AttackTime = (float)(((20000 * Cset) / (2.4f)) * 1000);
+                AttackTime = 20000 * Cset / 2.4f * 1000;
                     rdAttackTime_00.Text = AttackTime.ToString("F3");
-                AttackTime = (float)(((20000 * Cset) / (1.7f)) * 1000);
+                AttackTime = 20000 * Cset / 1.7f * 1000;
                     rdAttackTime_01.Text = AttackTime.ToString("F3");
-                AttackTime = (float)(((20000 * Cset) / (1.3f)) * 1000);
+                AttackTime = 20000 * Cset / 1.3f * 1000;
                     rdAttackTime_10.Text = AttackTime.ToString("F3");
-                AttackTime = (float)(((20000 * Cset) / (0.9f)) * 1000);
+                AttackTime = 20000 * Cset / 0.9f * 1000;
                     rdAttackTime_11.Text = AttackTime.ToString("F3");
         }
         /// <summary>
@@ -540,13 +538,13 @@ namespace LM49560
             }
 
             
-                ReleaseTime = (float)((20000000 * Cset) / (4));
+                ReleaseTime = 20000000 * Cset / 4;
                     rdReleaseTime_00.Text = ReleaseTime.ToString("F3");
-                ReleaseTime = (float)((20000000 * Cset) / (5.3f));
+                ReleaseTime = 20000000 * Cset / 5.3f;
                     rdReleaseTime_01.Text = ReleaseTime.ToString("F3");
-                ReleaseTime = (float)((20000000 * Cset) / (9.5f));
+                ReleaseTime = 20000000 * Cset / 9.5f;
                     rdReleaseTime_10.Text = ReleaseTime.ToString("F3");
-                ReleaseTime = (float)((20000000 * Cset) / (11.8f));
+                ReleaseTime = 20000000 * Cset / 11.8f;
                     rdReleaseTime_11.Text = ReleaseTime.ToString("F3");
         }
 
