@@ -133,115 +133,115 @@ namespace LM49560
         /// </summary>
         public static byte BinaryToByte(string data)
         {
-            string HexLowByte = "", HexHighByte = "";
+            string HexLowNibble = "", HexHighNibble = "";
             char[] binbyte = data.ToCharArray();
-            HexHighByte = binbyte[0].ToString() + binbyte[1].ToString() + binbyte[2].ToString() + binbyte[3].ToString();
-            HexLowByte = binbyte[4].ToString() + binbyte[5].ToString() + binbyte[6].ToString() + binbyte[7].ToString();
+            HexHighNibble = binbyte[0].ToString() + binbyte[1].ToString() + binbyte[2].ToString() + binbyte[3].ToString();
+            HexLowNibble = binbyte[4].ToString() + binbyte[5].ToString() + binbyte[6].ToString() + binbyte[7].ToString();
             // A nibble that is not exactly four 0/1 characters stays as its raw text, and
             // HexToByte then either throws or parses a different value.
-            switch (HexHighByte)
+            switch (HexHighNibble)
             {
                 case "0000":
-                    HexHighByte = "0";
+                    HexHighNibble = "0";
                     break;
                 case "0001":
-                    HexHighByte = "1";
+                    HexHighNibble = "1";
                     break;
                 case "0010":
-                    HexHighByte = "2";
+                    HexHighNibble = "2";
                     break;
                 case "0011":
-                    HexHighByte = "3";
+                    HexHighNibble = "3";
                     break;
                 case "0100":
-                    HexHighByte = "4";
+                    HexHighNibble = "4";
                     break;
                 case "0101":
-                    HexHighByte = "5";
+                    HexHighNibble = "5";
                     break;
                 case "0110":
-                    HexHighByte = "6";
+                    HexHighNibble = "6";
                     break;
                 case "0111":
-                    HexHighByte = "7";
+                    HexHighNibble = "7";
                     break;
                 case "1000":
-                    HexHighByte = "8";
+                    HexHighNibble = "8";
                     break;
                 case "1001":
-                    HexHighByte = "9";
+                    HexHighNibble = "9";
                     break;
                 case "1010":
-                    HexHighByte = "A";
+                    HexHighNibble = "A";
                     break;
                 case "1011":
-                    HexHighByte = "B";
+                    HexHighNibble = "B";
                     break;
                 case "1100":
-                    HexHighByte = "C";
+                    HexHighNibble = "C";
                     break;
                 case "1101":
-                    HexHighByte = "D";
+                    HexHighNibble = "D";
                     break;
                 case "1110":
-                    HexHighByte = "E";
+                    HexHighNibble = "E";
                     break;
                 case "1111":
-                    HexHighByte = "F";
+                    HexHighNibble = "F";
                     break;
             }
-            switch (HexLowByte)
+            switch (HexLowNibble)
             {
                 case "0000":
-                    HexLowByte = "0";
+                    HexLowNibble = "0";
                     break;
                 case "0001":
-                    HexLowByte = "1";
+                    HexLowNibble = "1";
                     break;
                 case "0010":
-                    HexLowByte = "2";
+                    HexLowNibble = "2";
                     break;
                 case "0011":
-                    HexLowByte = "3";
+                    HexLowNibble = "3";
                     break;
                 case "0100":
-                    HexLowByte = "4";
+                    HexLowNibble = "4";
                     break;
                 case "0101":
-                    HexLowByte = "5";
+                    HexLowNibble = "5";
                     break;
                 case "0110":
-                    HexLowByte = "6";
+                    HexLowNibble = "6";
                     break;
                 case "0111":
-                    HexLowByte = "7";
+                    HexLowNibble = "7";
                     break;
                 case "1000":
-                    HexLowByte = "8";
+                    HexLowNibble = "8";
                     break;
                 case "1001":
-                    HexLowByte = "9";
+                    HexLowNibble = "9";
                     break;
                 case "1010":
-                    HexLowByte = "A";
+                    HexLowNibble = "A";
                     break;
                 case "1011":
-                    HexLowByte = "B";
+                    HexLowNibble = "B";
                     break;
                 case "1100":
-                    HexLowByte = "C";
+                    HexLowNibble = "C";
                     break;
                 case "1101":
-                    HexLowByte = "D";
+                    HexLowNibble = "D";
                     break;
                 case "1110":
-                    HexLowByte = "E";
+                    HexLowNibble = "E";
                     break;
                 case "1111":
-                    HexLowByte = "F";
+                    HexLowNibble = "F";
                     break;
             }
-            return HexToByte(HexHighByte+HexLowByte);
+            return HexToByte(HexHighNibble+HexLowNibble);
         }
         /// <summary>
         /// Always yields eight binary digits, because "{0:X}" gives one or two digits and
